@@ -125,6 +125,7 @@ namespace DeviceBoxManagement
             this.Name = "UDPClient";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "UDPClient";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UDPClient_FormClosing);
             this.groupBox4.ResumeLayout(false);
             this.groupBox4.PerformLayout();
             this.ResumeLayout(false);

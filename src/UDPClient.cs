@@ -6,7 +6,7 @@ namespace DeviceBoxManagement
 {
     public partial class UDPClient : Form
     {
-        UDPClass uDPClass;
+        internal UDPClass uDPClass;
 
         public UDPClient()
         {
@@ -14,15 +14,22 @@ namespace DeviceBoxManagement
 
         }
 
+        private void UDPClient_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (uDPClass != null && uDPClass.IsUdpcRecvStart)
+            {
+                uDPClass.EndListen();
+                uDPClass.StopSendMessage();
+            }
+        }
+
         private void btn_Confirm_Click(object sender, EventArgs e)
         {
             LocalHostPoint.LocalIp = tb_LocalIP.Text.Trim();
-            // int.Parse throws FormatException on non-numeric port text. This runs before the try,
-            // so the catch below does not cover it.
-            LocalHostPoint.Port = int.Parse(tb_LocalPort.Text.Trim());
 
             try
             {
+                LocalHostPoint.Port = int.Parse(tb_LocalPort.Text.Trim());
 
                 Button btn = (Button)sender;
                 // The button is disabled so a second click does not try to bind the same ports
@@ -41,6 +48,7 @@ namespace DeviceBoxManagement
                 uDPClass.IsUdpcRecvStart = true;
 
                 Thread thrListen = new Thread(uDPClass.BeginListen);
+                thrListen.Start();
 
 
             }

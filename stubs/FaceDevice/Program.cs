@@ -1,0 +1,145 @@
+// Stand-in for the face-recognition access device, which can't be had here. It answers the UDP
+// search and the signed HTTP interface that DeviceBoxManagement calls, in memory, for each device
+// given on the command line: FaceDevice.exe [replyPort] [ip=serial ...]
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+
+namespace FaceDevice
+{
+    public static class Program
+    {
+        static void Main(string[] args)
+        {
+            Start(args);
+            Console.WriteLine("FaceDevice stand-in running");
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        /// <summary>Starts the UDP search answer and one HTTP interface per device, on background threads.</summary>
+        public static void Start(string[] args)
+        {
+            int replyPort = args.Length > 0 ? int.Parse(args[0]) : 8085;
+            List<Device> devices = new List<Device>();
+            for (int i = 1; i < args.Length; i++)
+            {
+                string[] pair = args[i].Split('=');
+                devices.Add(new Device(pair[0], pair[1]));
+            }
+            if (devices.Count == 0)
+            {
+                devices.Add(new Device("127.0.0.1", "FD20260001A1B2C3D4"));
+            }
+
+            UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Any, 11000));
+            Run(() => AnswerSearch(udp, replyPort, devices));
+            foreach (Device device in devices)
+            {
+                Run(device.Serve);
+            }
+        }
+
+        static void Run(ThreadStart start)
+        {
+            new Thread(start) { IsBackground = true }.Start();
+        }
+
+        static void AnswerSearch(UdpClient udp, int replyPort, List<Device> devices)
+        {
+            while (true)
+            {
+                IPEndPoint sender = new IPEndPoint(IPAddress.Any, 0);
+                string text = Encoding.Unicode.GetString(udp.Receive(ref sender));
+                if (!text.Contains("searchrev"))
+                {
+                    continue;
+                }
+                foreach (Device device in devices)
+                {
+                    JObject answer = new JObject(new JProperty("searchdev", new JObject(
+                        new JProperty("ipaddr", device.IP), new JProperty("device_sn", device.Serial))));
+                    byte[] bytes = Encoding.Unicode.GetBytes(answer.ToString(Newtonsoft.Json.Formatting.None));
+                    udp.Send(bytes, bytes.Length, new IPEndPoint(sender.Address, replyPort));
+                }
+            }
+        }
+    }
+
+    class Device
+    {
+        public readonly string IP;
+        public readonly string Serial;
+        readonly HttpListener listener = new HttpListener();
+
+        public Device(string ip, string serial)
+        {
+            IP = ip;
+            Serial = serial;
+            listener.Prefixes.Add("http://" + ip + ":8090/sdkinterface/");
+            listener.Start();
+        }
+
+        /// <summary>One request at a time, so the device's data needs no lock.</summary>
+        public void Serve()
+        {
+            while (true)
+            {
+                HttpListenerContext context = listener.GetContext();
+                JObject answer;
+                try
+                {
+                    string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                    answer = Answer(context.Request.Url.Segments[context.Request.Url.Segments.Length - 1], JObject.Parse(body));
+                }
+                catch (Exception ex)
+                {
+                    answer = Fail(ex.Message);
+                }
+                byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString(Newtonsoft.Json.Formatting.None));
+                context.Response.ContentType = "application/json;charset=UTF-8";
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }
+
+        JObject Answer(string name, JObject request)
+        {
+            if (!Signed(request))
+            {
+                return Fail("varification error");
+            }
+            switch (name)
+            {
+                case "GetDevInfo":
+                    return Ok(new JObject(new JProperty("device_sn", Serial), new JProperty("ipaddr", IP),
+                        new JProperty("staffcount", 0), new JProperty("areacount", 0)));
+                default:
+                    return Fail("unknown interface " + name);
+            }
+        }
+
+        /// <summary>varification must be the MD5 of timestamp followed by the serial's last 8 characters.</summary>
+        bool Signed(JObject request)
+        {
+            string text = (string)request["timestamp"] + Serial.Substring(Serial.Length - 8);
+            byte[] hash = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(text));
+            return (string)request["varification"] == BitConverter.ToString(hash).Replace("-", "").ToLower();
+        }
+
+        static JObject Ok(JToken data)
+        {
+            return new JObject(new JProperty("result", 1), new JProperty("msg", "success"), new JProperty("data", data));
+        }
+
+        static JObject Fail(string why)
+        {
+            return new JObject(new JProperty("result", 0), new JProperty("msg", why));
+        }
+    }
+}
