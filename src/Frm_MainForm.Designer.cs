@@ -43,7 +43,35 @@ namespace DeviceBoxManagement
             this.label26 = new System.Windows.Forms.Label();
             this.richTextBox_RunningInfo = new System.Windows.Forms.RichTextBox();
             this.timer_Search = new System.Windows.Forms.Timer(this.components);
+            this.groupBox_Person = new System.Windows.Forms.GroupBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.tb_StaffName = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.tb_StaffCardNumber = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.tb_StaffComment = new System.Windows.Forms.TextBox();
+            this.btn_AddPerson = new System.Windows.Forms.Button();
+            this.label8 = new System.Windows.Forms.Label();
+            this.tb_Persons = new System.Windows.Forms.TextBox();
+            this.btn_AddPersons = new System.Windows.Forms.Button();
+            this.label9 = new System.Windows.Forms.Label();
+            this.tb_GUID = new System.Windows.Forms.TextBox();
+            this.btn_DeletePerson = new System.Windows.Forms.Button();
+            this.btn_GetPerson = new System.Windows.Forms.Button();
+            this.label10 = new System.Windows.Forms.Label();
+            this.tb_StaffNumber = new System.Windows.Forms.TextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.tb_PageNo = new System.Windows.Forms.TextBox();
+            this.btn_GetPersonPage = new System.Windows.Forms.Button();
+            this.btn_SelectPhoto = new System.Windows.Forms.Button();
+            this.lbl_PhotoName = new System.Windows.Forms.Label();
+            this.btn_AddPhoto = new System.Windows.Forms.Button();
+            this.label12 = new System.Windows.Forms.Label();
+            this.tb_PhotoId = new System.Windows.Forms.TextBox();
+            this.btn_DeletePhoto = new System.Windows.Forms.Button();
+            this.openFileDialog_Photo = new System.Windows.Forms.OpenFileDialog();
             this.groupBox_Device.SuspendLayout();
+            this.groupBox_Person.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupBox_Device
@@ -164,6 +192,263 @@ namespace DeviceBoxManagement
             this.lbl_AreaCount.Size = new System.Drawing.Size(0, 12);
             this.lbl_AreaCount.TabIndex = 10;
             // 
+            // groupBox_Person
+            // 
+            this.groupBox_Person.Controls.Add(this.label5);
+            this.groupBox_Person.Controls.Add(this.tb_StaffName);
+            this.groupBox_Person.Controls.Add(this.label6);
+            this.groupBox_Person.Controls.Add(this.tb_StaffCardNumber);
+            this.groupBox_Person.Controls.Add(this.label7);
+            this.groupBox_Person.Controls.Add(this.tb_StaffComment);
+            this.groupBox_Person.Controls.Add(this.btn_AddPerson);
+            this.groupBox_Person.Controls.Add(this.label8);
+            this.groupBox_Person.Controls.Add(this.tb_Persons);
+            this.groupBox_Person.Controls.Add(this.btn_AddPersons);
+            this.groupBox_Person.Controls.Add(this.label9);
+            this.groupBox_Person.Controls.Add(this.tb_GUID);
+            this.groupBox_Person.Controls.Add(this.btn_DeletePerson);
+            this.groupBox_Person.Controls.Add(this.btn_GetPerson);
+            this.groupBox_Person.Controls.Add(this.label10);
+            this.groupBox_Person.Controls.Add(this.tb_StaffNumber);
+            this.groupBox_Person.Controls.Add(this.label11);
+            this.groupBox_Person.Controls.Add(this.tb_PageNo);
+            this.groupBox_Person.Controls.Add(this.btn_GetPersonPage);
+            this.groupBox_Person.Controls.Add(this.btn_SelectPhoto);
+            this.groupBox_Person.Controls.Add(this.lbl_PhotoName);
+            this.groupBox_Person.Controls.Add(this.btn_AddPhoto);
+            this.groupBox_Person.Controls.Add(this.label12);
+            this.groupBox_Person.Controls.Add(this.tb_PhotoId);
+            this.groupBox_Person.Controls.Add(this.btn_DeletePhoto);
+            this.groupBox_Person.Location = new System.Drawing.Point(384, 12);
+            this.groupBox_Person.Name = "groupBox_Person";
+            this.groupBox_Person.Size = new System.Drawing.Size(330, 350);
+            this.groupBox_Person.TabIndex = 1;
+            this.groupBox_Person.TabStop = false;
+            this.groupBox_Person.Text = "人员管理";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(10, 25);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(29, 12);
+            this.label5.TabIndex = 0;
+            this.label5.Text = "姓名";
+            // 
+            // tb_StaffName
+            // 
+            this.tb_StaffName.Location = new System.Drawing.Point(45, 21);
+            this.tb_StaffName.Name = "tb_StaffName";
+            this.tb_StaffName.Size = new System.Drawing.Size(100, 21);
+            this.tb_StaffName.TabIndex = 1;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(155, 25);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(29, 12);
+            this.label6.TabIndex = 2;
+            this.label6.Text = "卡号";
+            // 
+            // tb_StaffCardNumber
+            // 
+            this.tb_StaffCardNumber.Location = new System.Drawing.Point(190, 21);
+            this.tb_StaffCardNumber.Name = "tb_StaffCardNumber";
+            this.tb_StaffCardNumber.Size = new System.Drawing.Size(125, 21);
+            this.tb_StaffCardNumber.TabIndex = 3;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(10, 53);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(29, 12);
+            this.label7.TabIndex = 4;
+            this.label7.Text = "备注";
+            // 
+            // tb_StaffComment
+            // 
+            this.tb_StaffComment.Location = new System.Drawing.Point(45, 49);
+            this.tb_StaffComment.Name = "tb_StaffComment";
+            this.tb_StaffComment.Size = new System.Drawing.Size(190, 21);
+            this.tb_StaffComment.TabIndex = 5;
+            // 
+            // btn_AddPerson
+            // 
+            this.btn_AddPerson.Location = new System.Drawing.Point(245, 48);
+            this.btn_AddPerson.Name = "btn_AddPerson";
+            this.btn_AddPerson.Size = new System.Drawing.Size(75, 23);
+            this.btn_AddPerson.TabIndex = 6;
+            this.btn_AddPerson.Text = "增加人员";
+            this.btn_AddPerson.UseVisualStyleBackColor = true;
+            this.btn_AddPerson.Click += new System.EventHandler(this.btn_AddPerson_Click);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(10, 80);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(149, 12);
+            this.label8.TabIndex = 7;
+            this.label8.Text = "批量增加(每行: 姓名,卡号)";
+            // 
+            // tb_Persons
+            // 
+            this.tb_Persons.Location = new System.Drawing.Point(10, 98);
+            this.tb_Persons.Multiline = true;
+            this.tb_Persons.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.tb_Persons.Name = "tb_Persons";
+            this.tb_Persons.Size = new System.Drawing.Size(225, 80);
+            this.tb_Persons.TabIndex = 8;
+            // 
+            // btn_AddPersons
+            // 
+            this.btn_AddPersons.Location = new System.Drawing.Point(245, 98);
+            this.btn_AddPersons.Name = "btn_AddPersons";
+            this.btn_AddPersons.Size = new System.Drawing.Size(75, 23);
+            this.btn_AddPersons.TabIndex = 9;
+            this.btn_AddPersons.Text = "批量增加";
+            this.btn_AddPersons.UseVisualStyleBackColor = true;
+            this.btn_AddPersons.Click += new System.EventHandler(this.btn_AddPersons_Click);
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(10, 193);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(29, 12);
+            this.label9.TabIndex = 10;
+            this.label9.Text = "GUID";
+            // 
+            // tb_GUID
+            // 
+            this.tb_GUID.Location = new System.Drawing.Point(45, 189);
+            this.tb_GUID.Name = "tb_GUID";
+            this.tb_GUID.Size = new System.Drawing.Size(275, 21);
+            this.tb_GUID.TabIndex = 11;
+            // 
+            // btn_DeletePerson
+            // 
+            this.btn_DeletePerson.Location = new System.Drawing.Point(45, 216);
+            this.btn_DeletePerson.Name = "btn_DeletePerson";
+            this.btn_DeletePerson.Size = new System.Drawing.Size(75, 23);
+            this.btn_DeletePerson.TabIndex = 12;
+            this.btn_DeletePerson.Text = "删除人员";
+            this.btn_DeletePerson.UseVisualStyleBackColor = true;
+            this.btn_DeletePerson.Click += new System.EventHandler(this.btn_DeletePerson_Click);
+            // 
+            // btn_GetPerson
+            // 
+            this.btn_GetPerson.Location = new System.Drawing.Point(130, 216);
+            this.btn_GetPerson.Name = "btn_GetPerson";
+            this.btn_GetPerson.Size = new System.Drawing.Size(75, 23);
+            this.btn_GetPerson.TabIndex = 13;
+            this.btn_GetPerson.Text = "查询人员";
+            this.btn_GetPerson.UseVisualStyleBackColor = true;
+            this.btn_GetPerson.Click += new System.EventHandler(this.btn_GetPerson_Click);
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(10, 253);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(53, 12);
+            this.label10.TabIndex = 14;
+            this.label10.Text = "每页人数";
+            // 
+            // tb_StaffNumber
+            // 
+            this.tb_StaffNumber.Location = new System.Drawing.Point(65, 249);
+            this.tb_StaffNumber.Name = "tb_StaffNumber";
+            this.tb_StaffNumber.Size = new System.Drawing.Size(50, 21);
+            this.tb_StaffNumber.TabIndex = 15;
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(125, 253);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(29, 12);
+            this.label11.TabIndex = 16;
+            this.label11.Text = "页码";
+            // 
+            // tb_PageNo
+            // 
+            this.tb_PageNo.Location = new System.Drawing.Point(160, 249);
+            this.tb_PageNo.Name = "tb_PageNo";
+            this.tb_PageNo.Size = new System.Drawing.Size(50, 21);
+            this.tb_PageNo.TabIndex = 17;
+            // 
+            // btn_GetPersonPage
+            // 
+            this.btn_GetPersonPage.Location = new System.Drawing.Point(245, 248);
+            this.btn_GetPersonPage.Name = "btn_GetPersonPage";
+            this.btn_GetPersonPage.Size = new System.Drawing.Size(75, 23);
+            this.btn_GetPersonPage.TabIndex = 18;
+            this.btn_GetPersonPage.Text = "分页查询";
+            this.btn_GetPersonPage.UseVisualStyleBackColor = true;
+            this.btn_GetPersonPage.Click += new System.EventHandler(this.btn_GetPersonPage_Click);
+            // 
+            // btn_SelectPhoto
+            // 
+            this.btn_SelectPhoto.Location = new System.Drawing.Point(10, 283);
+            this.btn_SelectPhoto.Name = "btn_SelectPhoto";
+            this.btn_SelectPhoto.Size = new System.Drawing.Size(75, 23);
+            this.btn_SelectPhoto.TabIndex = 19;
+            this.btn_SelectPhoto.Text = "选择照片";
+            this.btn_SelectPhoto.UseVisualStyleBackColor = true;
+            this.btn_SelectPhoto.Click += new System.EventHandler(this.btn_SelectPhoto_Click);
+            // 
+            // lbl_PhotoName
+            // 
+            this.lbl_PhotoName.AutoSize = true;
+            this.lbl_PhotoName.Location = new System.Drawing.Point(95, 288);
+            this.lbl_PhotoName.Name = "lbl_PhotoName";
+            this.lbl_PhotoName.Size = new System.Drawing.Size(0, 12);
+            this.lbl_PhotoName.TabIndex = 20;
+            this.lbl_PhotoName.Text = "";
+            // 
+            // btn_AddPhoto
+            // 
+            this.btn_AddPhoto.Location = new System.Drawing.Point(245, 283);
+            this.btn_AddPhoto.Name = "btn_AddPhoto";
+            this.btn_AddPhoto.Size = new System.Drawing.Size(75, 23);
+            this.btn_AddPhoto.TabIndex = 21;
+            this.btn_AddPhoto.Text = "增加照片";
+            this.btn_AddPhoto.UseVisualStyleBackColor = true;
+            this.btn_AddPhoto.Click += new System.EventHandler(this.btn_AddPhoto_Click);
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(10, 321);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(41, 12);
+            this.label12.TabIndex = 22;
+            this.label12.Text = "照片ID";
+            // 
+            // tb_PhotoId
+            // 
+            this.tb_PhotoId.Location = new System.Drawing.Point(65, 317);
+            this.tb_PhotoId.Name = "tb_PhotoId";
+            this.tb_PhotoId.Size = new System.Drawing.Size(100, 21);
+            this.tb_PhotoId.TabIndex = 23;
+            // 
+            // btn_DeletePhoto
+            // 
+            this.btn_DeletePhoto.Location = new System.Drawing.Point(245, 316);
+            this.btn_DeletePhoto.Name = "btn_DeletePhoto";
+            this.btn_DeletePhoto.Size = new System.Drawing.Size(75, 23);
+            this.btn_DeletePhoto.TabIndex = 24;
+            this.btn_DeletePhoto.Text = "删除照片";
+            this.btn_DeletePhoto.UseVisualStyleBackColor = true;
+            this.btn_DeletePhoto.Click += new System.EventHandler(this.btn_DeletePhoto_Click);
+            // 
+            // openFileDialog_Photo
+            // 
+            this.openFileDialog_Photo.Filter = "照片|*.jpg;*.jpeg;*.png;*.bmp";
+            // 
             // label26
             // 
             this.label26.AutoSize = true;
@@ -197,12 +482,15 @@ namespace DeviceBoxManagement
             this.Controls.Add(this.label26);
             this.Controls.Add(this.richTextBox_RunningInfo);
             this.Controls.Add(this.groupBox_Device);
+            this.Controls.Add(this.groupBox_Person);
             this.Name = "Frm_MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "设备管理";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_MainForm_FormClosed);
             this.groupBox_Device.ResumeLayout(false);
             this.groupBox_Device.PerformLayout();
+            this.groupBox_Person.ResumeLayout(false);
+            this.groupBox_Person.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -225,5 +513,32 @@ namespace DeviceBoxManagement
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.RichTextBox richTextBox_RunningInfo;
         private System.Windows.Forms.Timer timer_Search;
+        private System.Windows.Forms.GroupBox groupBox_Person;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox tb_StaffName;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox tb_StaffCardNumber;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox tb_StaffComment;
+        private System.Windows.Forms.Button btn_AddPerson;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox tb_Persons;
+        private System.Windows.Forms.Button btn_AddPersons;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox tb_GUID;
+        private System.Windows.Forms.Button btn_DeletePerson;
+        private System.Windows.Forms.Button btn_GetPerson;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.TextBox tb_StaffNumber;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TextBox tb_PageNo;
+        private System.Windows.Forms.Button btn_GetPersonPage;
+        private System.Windows.Forms.Button btn_SelectPhoto;
+        private System.Windows.Forms.Label lbl_PhotoName;
+        private System.Windows.Forms.Button btn_AddPhoto;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox tb_PhotoId;
+        private System.Windows.Forms.Button btn_DeletePhoto;
+        private System.Windows.Forms.OpenFileDialog openFileDialog_Photo;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 
 namespace DeviceBoxManagement
@@ -8,6 +9,7 @@ namespace DeviceBoxManagement
     {
         UDPClient uDPClient;
         List<SearchDevPack> searchDevPacks = new List<SearchDevPack>();
+        PhotoInfo photoInfo = new PhotoInfo();
 
         public Frm_MainForm()
         {
@@ -88,6 +90,90 @@ namespace DeviceBoxManagement
             lbl_DevIP.Text = devDataInfo.ipaddr;
             lbl_StaffCount.Text = devDataInfo.staffcount.ToString();
             lbl_AreaCount.Text = devDataInfo.areacount.ToString();
+        }
+
+        /// <summary>
+        /// Init结果不为空时提示且不发送，否则发送请求并把设备应答写入运行记录
+        /// </summary>
+        private void SendRequest(string InitResult, string URL, string PostData)
+        {
+            if (InitResult != "")
+            {
+                MessageBox.Show(InitResult);
+                return;
+            }
+            FunctionModuleClass functionModuleClass = new FunctionModuleClass();
+            richTextBox_RunningInfo.AppendText(functionModuleClass.HttpPostRaw(URL, PostData) + "\r\n");
+        }
+
+        private void btn_AddPerson_Click(object sender, EventArgs e)
+        {
+            PersonManagement personManagement = new PersonManagement();
+            personManagement.staffname = tb_StaffName.Text.Trim();
+            personManagement.staffcardnumber = tb_StaffCardNumber.Text.Trim();
+            personManagement.staffcomment = tb_StaffComment.Text.Trim();
+            SendRequest(personManagement.InitForAddPerson(), personManagement.URL, personManagement.PostData);
+        }
+
+        private void btn_AddPersons_Click(object sender, EventArgs e)
+        {
+            // 每行一个人员: 姓名,卡号
+            foreach (string line in tb_Persons.Lines)
+            {
+                if (line.Trim() == "")
+                {
+                    continue;
+                }
+                string[] person = line.Split(',');
+                PersonManagement personManagement = new PersonManagement();
+                SendRequest(personManagement.InitForAddPersons(person[0].Trim(), person.Length > 1 ? person[1].Trim() : ""), personManagement.URL, personManagement.PostData);
+            }
+        }
+
+        private void btn_DeletePerson_Click(object sender, EventArgs e)
+        {
+            PersonManagement personManagement = new PersonManagement();
+            SendRequest(personManagement.InitForDeletePerson(tb_GUID.Text.Trim()), personManagement.URL, personManagement.PostData);
+        }
+
+        private void btn_GetPerson_Click(object sender, EventArgs e)
+        {
+            PersonManagement personManagement = new PersonManagement();
+            SendRequest(personManagement.InitForGetPersonByGUID(tb_GUID.Text.Trim()), personManagement.URL, personManagement.PostData);
+        }
+
+        private void btn_GetPersonPage_Click(object sender, EventArgs e)
+        {
+            // 不是数字时为0，由Init的检查提示
+            int staffnumber, pageno;
+            int.TryParse(tb_StaffNumber.Text.Trim(), out staffnumber);
+            int.TryParse(tb_PageNo.Text.Trim(), out pageno);
+            PersonManagement personManagement = new PersonManagement();
+            SendRequest(personManagement.InitForGetPersonParPage(staffnumber, pageno), personManagement.URL, personManagement.PostData);
+        }
+
+        private void btn_SelectPhoto_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog_Photo.ShowDialog() == DialogResult.OK)
+            {
+                photoInfo = new PhotoInfo(Path.GetFileName(openFileDialog_Photo.FileName), openFileDialog_Photo.FileName);
+                lbl_PhotoName.Text = photoInfo.PhotoName;
+            }
+        }
+
+        private void btn_AddPhoto_Click(object sender, EventArgs e)
+        {
+            // 未选择照片时类型和Base64均为空，由Init的检查提示
+            string photoType = Path.GetExtension(photoInfo.PhotoPath).TrimStart('.').ToLower();
+            string photoBase64 = photoInfo.PhotoPath == "" ? "" : Convert.ToBase64String(File.ReadAllBytes(photoInfo.PhotoPath));
+            PersonManagement personManagement = new PersonManagement();
+            SendRequest(personManagement.InitForAddPhotoByGUID(tb_GUID.Text.Trim(), photoType, photoBase64), personManagement.URL, personManagement.PostData);
+        }
+
+        private void btn_DeletePhoto_Click(object sender, EventArgs e)
+        {
+            PersonManagement personManagement = new PersonManagement();
+            SendRequest(personManagement.InitForDeletePhotoByGUID(tb_GUID.Text.Trim(), tb_PhotoId.Text.Trim()), personManagement.URL, personManagement.PostData);
         }
 
         private void Frm_MainForm_FormClosed(object sender, FormClosedEventArgs e)

@@ -107,10 +107,10 @@ namespace DeviceBoxManagement
             string Result = Init();
             this.URL = getURlForAddPersons();
             // The body takes name and card from the parameters and has no staffcomment. The
-            // emptiness check below reads the staffname and staffcardnumber fields.
+            // emptiness check below reads the same parameters.
             this.PostData = getPostDataForAddPersons(PersonName, PersonCardID);
 
-            if (staffcardnumber == "" || staffname == "")
+            if (PersonCardID == "" || PersonName == "")
             {
                 Result += " 姓名或者卡号不能为空";
             }

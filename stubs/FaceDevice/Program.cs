@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
@@ -76,6 +77,8 @@ namespace FaceDevice
         public readonly string IP;
         public readonly string Serial;
         readonly HttpListener listener = new HttpListener();
+        readonly List<JObject> staff = new List<JObject>();
+        int lastPhotoId;
 
         public Device(string ip, string serial)
         {
@@ -118,10 +121,76 @@ namespace FaceDevice
             {
                 case "GetDevInfo":
                     return Ok(new JObject(new JProperty("device_sn", Serial), new JProperty("ipaddr", IP),
-                        new JProperty("staffcount", 0), new JProperty("areacount", 0)));
+                        new JProperty("staffcount", staff.Count), new JProperty("areacount", 0)));
+                case "StaffRegister":
+                    return StaffRegister(request);
+                case "GetStaffList":
+                    return Page(staff, request);
+                case "GetStaffInfoByGUID":
+                case "StaffDelete":
+                case "AddStaffPhoto":
+                case "DeleteStaffPhoto":
+                    return StaffAnswer(name, request);
                 default:
                     return Fail("unknown interface " + name);
             }
+        }
+
+        /// <summary>The interfaces that act on one staff, named by staffGUID.</summary>
+        JObject StaffAnswer(string name, JObject request)
+        {
+            JObject person = staff.FirstOrDefault(s => (string)s["staffGUID"] == (string)request["staffGUID"]);
+            if (person == null)
+            {
+                return Fail("unknown staffGUID " + request["staffGUID"]);
+            }
+            JArray photos = (JArray)person["photos"];
+            switch (name)
+            {
+                case "GetStaffInfoByGUID":
+                    return Ok(person);
+                case "AddStaffPhoto":
+                    Convert.FromBase64String((string)request["staffphoto"]);
+                    string photoid = (++lastPhotoId).ToString();
+                    photos.Add(new JObject(new JProperty("photoid", photoid), new JProperty("staffphototype", request["staffphototype"])));
+                    return Ok(new JObject(new JProperty("photoid", photoid)));
+                case "DeleteStaffPhoto":
+                    JToken photo = photos.FirstOrDefault(p => (string)p["photoid"] == (string)request["photoid"]);
+                    if (photo == null)
+                    {
+                        return Fail("unknown photoid " + request["photoid"]);
+                    }
+                    photo.Remove();
+                    return Ok(null);
+                default: // StaffDelete
+                    staff.Remove(person);
+                    return Ok(null);
+            }
+        }
+
+        JObject StaffRegister(JObject request)
+        {
+            if (string.IsNullOrEmpty((string)request["staffname"]) || string.IsNullOrEmpty((string)request["staffcardnumber"]))
+            {
+                return Fail("staffname and staffcardnumber must not be empty");
+            }
+            JObject person = new JObject(new JProperty("staffGUID", Guid.NewGuid().ToString("N")),
+                new JProperty("staffname", request["staffname"]), new JProperty("staffcardnumber", request["staffcardnumber"]),
+                new JProperty("staffcomment", request["staffcomment"] ?? ""), new JProperty("photos", new JArray()));
+            staff.Add(person);
+            return Ok(new JObject(new JProperty("staffGUID", person["staffGUID"])));
+        }
+
+        /// <summary>Page pageno (from 1) of staffnumber entries.</summary>
+        static JObject Page(IEnumerable<JObject> items, JObject request)
+        {
+            int staffnumber = (int)request["staffnumber"];
+            int pageno = (int)request["pageno"];
+            if (staffnumber < 1 || pageno < 1)
+            {
+                return Fail("staffnumber and pageno must be at least 1");
+            }
+            return Ok(new JArray(items.Skip((pageno - 1) * staffnumber).Take(staffnumber)));
         }
 
         /// <summary>varification must be the MD5 of timestamp followed by the serial's last 8 characters.</summary>
