@@ -43,6 +43,28 @@ namespace DeviceBoxManagement
             this.label26 = new System.Windows.Forms.Label();
             this.richTextBox_RunningInfo = new System.Windows.Forms.RichTextBox();
             this.timer_Search = new System.Windows.Forms.Timer(this.components);
+            this.groupBox_Area = new System.Windows.Forms.GroupBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.tb_AreaName = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.tb_AreaComment = new System.Windows.Forms.TextBox();
+            this.btn_GetAreaList = new System.Windows.Forms.Button();
+            this.btn_AddArea = new System.Windows.Forms.Button();
+            this.label15 = new System.Windows.Forms.Label();
+            this.tb_AreaId = new System.Windows.Forms.TextBox();
+            this.btn_DeleteArea = new System.Windows.Forms.Button();
+            this.groupBox_Permission = new System.Windows.Forms.GroupBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.tb_PermAreaId = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.tb_PermGUIDs = new System.Windows.Forms.TextBox();
+            this.btn_AddAuthority = new System.Windows.Forms.Button();
+            this.btn_DeleteAuthority = new System.Windows.Forms.Button();
+            this.label18 = new System.Windows.Forms.Label();
+            this.tb_PermStaffNumber = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.tb_PermPageNo = new System.Windows.Forms.TextBox();
+            this.btn_GetAreaStaff = new System.Windows.Forms.Button();
             this.groupBox_Person = new System.Windows.Forms.GroupBox();
             this.label5 = new System.Windows.Forms.Label();
             this.tb_StaffName = new System.Windows.Forms.TextBox();
@@ -71,6 +93,8 @@ namespace DeviceBoxManagement
             this.btn_DeletePhoto = new System.Windows.Forms.Button();
             this.openFileDialog_Photo = new System.Windows.Forms.OpenFileDialog();
             this.groupBox_Device.SuspendLayout();
+            this.groupBox_Area.SuspendLayout();
+            this.groupBox_Permission.SuspendLayout();
             this.groupBox_Person.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -449,6 +473,216 @@ namespace DeviceBoxManagement
             // 
             this.openFileDialog_Photo.Filter = "照片|*.jpg;*.jpeg;*.png;*.bmp";
             // 
+            // groupBox_Area
+            // 
+            this.groupBox_Area.Controls.Add(this.label13);
+            this.groupBox_Area.Controls.Add(this.tb_AreaName);
+            this.groupBox_Area.Controls.Add(this.label14);
+            this.groupBox_Area.Controls.Add(this.tb_AreaComment);
+            this.groupBox_Area.Controls.Add(this.btn_GetAreaList);
+            this.groupBox_Area.Controls.Add(this.btn_AddArea);
+            this.groupBox_Area.Controls.Add(this.label15);
+            this.groupBox_Area.Controls.Add(this.tb_AreaId);
+            this.groupBox_Area.Controls.Add(this.btn_DeleteArea);
+            this.groupBox_Area.Location = new System.Drawing.Point(12, 220);
+            this.groupBox_Area.Name = "groupBox_Area";
+            this.groupBox_Area.Size = new System.Drawing.Size(360, 125);
+            this.groupBox_Area.TabIndex = 2;
+            this.groupBox_Area.TabStop = false;
+            this.groupBox_Area.Text = "区域管理";
+            // 
+            // label13
+            // 
+            this.label13.AutoSize = true;
+            this.label13.Location = new System.Drawing.Point(10, 25);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(53, 12);
+            this.label13.TabIndex = 0;
+            this.label13.Text = "区域名称";
+            // 
+            // tb_AreaName
+            // 
+            this.tb_AreaName.Location = new System.Drawing.Point(70, 21);
+            this.tb_AreaName.Name = "tb_AreaName";
+            this.tb_AreaName.Size = new System.Drawing.Size(100, 21);
+            this.tb_AreaName.TabIndex = 1;
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.Location = new System.Drawing.Point(180, 25);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(29, 12);
+            this.label14.TabIndex = 2;
+            this.label14.Text = "备注";
+            // 
+            // tb_AreaComment
+            // 
+            this.tb_AreaComment.Location = new System.Drawing.Point(215, 21);
+            this.tb_AreaComment.Name = "tb_AreaComment";
+            this.tb_AreaComment.Size = new System.Drawing.Size(130, 21);
+            this.tb_AreaComment.TabIndex = 3;
+            // 
+            // btn_GetAreaList
+            // 
+            this.btn_GetAreaList.Location = new System.Drawing.Point(10, 55);
+            this.btn_GetAreaList.Name = "btn_GetAreaList";
+            this.btn_GetAreaList.Size = new System.Drawing.Size(75, 23);
+            this.btn_GetAreaList.TabIndex = 4;
+            this.btn_GetAreaList.Text = "区域列表";
+            this.btn_GetAreaList.UseVisualStyleBackColor = true;
+            this.btn_GetAreaList.Click += new System.EventHandler(this.btn_GetAreaList_Click);
+            // 
+            // btn_AddArea
+            // 
+            this.btn_AddArea.Location = new System.Drawing.Point(270, 55);
+            this.btn_AddArea.Name = "btn_AddArea";
+            this.btn_AddArea.Size = new System.Drawing.Size(75, 23);
+            this.btn_AddArea.TabIndex = 5;
+            this.btn_AddArea.Text = "增加区域";
+            this.btn_AddArea.UseVisualStyleBackColor = true;
+            this.btn_AddArea.Click += new System.EventHandler(this.btn_AddArea_Click);
+            // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(10, 93);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(41, 12);
+            this.label15.TabIndex = 6;
+            this.label15.Text = "区域ID";
+            // 
+            // tb_AreaId
+            // 
+            this.tb_AreaId.Location = new System.Drawing.Point(70, 89);
+            this.tb_AreaId.Name = "tb_AreaId";
+            this.tb_AreaId.Size = new System.Drawing.Size(100, 21);
+            this.tb_AreaId.TabIndex = 7;
+            // 
+            // btn_DeleteArea
+            // 
+            this.btn_DeleteArea.Location = new System.Drawing.Point(270, 88);
+            this.btn_DeleteArea.Name = "btn_DeleteArea";
+            this.btn_DeleteArea.Size = new System.Drawing.Size(75, 23);
+            this.btn_DeleteArea.TabIndex = 8;
+            this.btn_DeleteArea.Text = "删除区域";
+            this.btn_DeleteArea.UseVisualStyleBackColor = true;
+            this.btn_DeleteArea.Click += new System.EventHandler(this.btn_DeleteArea_Click);
+            // 
+            // groupBox_Permission
+            // 
+            this.groupBox_Permission.Controls.Add(this.label16);
+            this.groupBox_Permission.Controls.Add(this.tb_PermAreaId);
+            this.groupBox_Permission.Controls.Add(this.label17);
+            this.groupBox_Permission.Controls.Add(this.tb_PermGUIDs);
+            this.groupBox_Permission.Controls.Add(this.btn_AddAuthority);
+            this.groupBox_Permission.Controls.Add(this.btn_DeleteAuthority);
+            this.groupBox_Permission.Controls.Add(this.label18);
+            this.groupBox_Permission.Controls.Add(this.tb_PermStaffNumber);
+            this.groupBox_Permission.Controls.Add(this.label19);
+            this.groupBox_Permission.Controls.Add(this.tb_PermPageNo);
+            this.groupBox_Permission.Controls.Add(this.btn_GetAreaStaff);
+            this.groupBox_Permission.Location = new System.Drawing.Point(12, 355);
+            this.groupBox_Permission.Name = "groupBox_Permission";
+            this.groupBox_Permission.Size = new System.Drawing.Size(360, 165);
+            this.groupBox_Permission.TabIndex = 3;
+            this.groupBox_Permission.TabStop = false;
+            this.groupBox_Permission.Text = "权限管理";
+            // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(10, 25);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(41, 12);
+            this.label16.TabIndex = 0;
+            this.label16.Text = "区域ID";
+            // 
+            // tb_PermAreaId
+            // 
+            this.tb_PermAreaId.Location = new System.Drawing.Point(70, 21);
+            this.tb_PermAreaId.Name = "tb_PermAreaId";
+            this.tb_PermAreaId.Size = new System.Drawing.Size(100, 21);
+            this.tb_PermAreaId.TabIndex = 1;
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(10, 53);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(119, 12);
+            this.label17.TabIndex = 2;
+            this.label17.Text = "GUID(多个以逗号分隔)";
+            // 
+            // tb_PermGUIDs
+            // 
+            this.tb_PermGUIDs.Location = new System.Drawing.Point(10, 70);
+            this.tb_PermGUIDs.Name = "tb_PermGUIDs";
+            this.tb_PermGUIDs.Size = new System.Drawing.Size(335, 21);
+            this.tb_PermGUIDs.TabIndex = 3;
+            // 
+            // btn_AddAuthority
+            // 
+            this.btn_AddAuthority.Location = new System.Drawing.Point(10, 100);
+            this.btn_AddAuthority.Name = "btn_AddAuthority";
+            this.btn_AddAuthority.Size = new System.Drawing.Size(75, 23);
+            this.btn_AddAuthority.TabIndex = 4;
+            this.btn_AddAuthority.Text = "增加权限";
+            this.btn_AddAuthority.UseVisualStyleBackColor = true;
+            this.btn_AddAuthority.Click += new System.EventHandler(this.btn_AddAuthority_Click);
+            // 
+            // btn_DeleteAuthority
+            // 
+            this.btn_DeleteAuthority.Location = new System.Drawing.Point(95, 100);
+            this.btn_DeleteAuthority.Name = "btn_DeleteAuthority";
+            this.btn_DeleteAuthority.Size = new System.Drawing.Size(75, 23);
+            this.btn_DeleteAuthority.TabIndex = 5;
+            this.btn_DeleteAuthority.Text = "删除权限";
+            this.btn_DeleteAuthority.UseVisualStyleBackColor = true;
+            this.btn_DeleteAuthority.Click += new System.EventHandler(this.btn_DeleteAuthority_Click);
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(10, 135);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(53, 12);
+            this.label18.TabIndex = 6;
+            this.label18.Text = "每页人数";
+            // 
+            // tb_PermStaffNumber
+            // 
+            this.tb_PermStaffNumber.Location = new System.Drawing.Point(65, 131);
+            this.tb_PermStaffNumber.Name = "tb_PermStaffNumber";
+            this.tb_PermStaffNumber.Size = new System.Drawing.Size(50, 21);
+            this.tb_PermStaffNumber.TabIndex = 7;
+            // 
+            // label19
+            // 
+            this.label19.AutoSize = true;
+            this.label19.Location = new System.Drawing.Point(125, 135);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(29, 12);
+            this.label19.TabIndex = 8;
+            this.label19.Text = "页码";
+            // 
+            // tb_PermPageNo
+            // 
+            this.tb_PermPageNo.Location = new System.Drawing.Point(160, 131);
+            this.tb_PermPageNo.Name = "tb_PermPageNo";
+            this.tb_PermPageNo.Size = new System.Drawing.Size(50, 21);
+            this.tb_PermPageNo.TabIndex = 9;
+            // 
+            // btn_GetAreaStaff
+            // 
+            this.btn_GetAreaStaff.Location = new System.Drawing.Point(270, 130);
+            this.btn_GetAreaStaff.Name = "btn_GetAreaStaff";
+            this.btn_GetAreaStaff.Size = new System.Drawing.Size(75, 23);
+            this.btn_GetAreaStaff.TabIndex = 10;
+            this.btn_GetAreaStaff.Text = "区域人员";
+            this.btn_GetAreaStaff.UseVisualStyleBackColor = true;
+            this.btn_GetAreaStaff.Click += new System.EventHandler(this.btn_GetAreaStaff_Click);
+            // 
             // label26
             // 
             this.label26.AutoSize = true;
@@ -482,6 +716,8 @@ namespace DeviceBoxManagement
             this.Controls.Add(this.label26);
             this.Controls.Add(this.richTextBox_RunningInfo);
             this.Controls.Add(this.groupBox_Device);
+            this.Controls.Add(this.groupBox_Area);
+            this.Controls.Add(this.groupBox_Permission);
             this.Controls.Add(this.groupBox_Person);
             this.Name = "Frm_MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -489,6 +725,10 @@ namespace DeviceBoxManagement
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_MainForm_FormClosed);
             this.groupBox_Device.ResumeLayout(false);
             this.groupBox_Device.PerformLayout();
+            this.groupBox_Area.ResumeLayout(false);
+            this.groupBox_Area.PerformLayout();
+            this.groupBox_Permission.ResumeLayout(false);
+            this.groupBox_Permission.PerformLayout();
             this.groupBox_Person.ResumeLayout(false);
             this.groupBox_Person.PerformLayout();
             this.ResumeLayout(false);
@@ -513,6 +753,28 @@ namespace DeviceBoxManagement
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.RichTextBox richTextBox_RunningInfo;
         private System.Windows.Forms.Timer timer_Search;
+        private System.Windows.Forms.GroupBox groupBox_Area;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.TextBox tb_AreaName;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.TextBox tb_AreaComment;
+        private System.Windows.Forms.Button btn_GetAreaList;
+        private System.Windows.Forms.Button btn_AddArea;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.TextBox tb_AreaId;
+        private System.Windows.Forms.Button btn_DeleteArea;
+        private System.Windows.Forms.GroupBox groupBox_Permission;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TextBox tb_PermAreaId;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.TextBox tb_PermGUIDs;
+        private System.Windows.Forms.Button btn_AddAuthority;
+        private System.Windows.Forms.Button btn_DeleteAuthority;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.TextBox tb_PermStaffNumber;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.TextBox tb_PermPageNo;
+        private System.Windows.Forms.Button btn_GetAreaStaff;
         private System.Windows.Forms.GroupBox groupBox_Person;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox tb_StaffName;

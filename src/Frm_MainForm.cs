@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DeviceBoxManagement
@@ -174,6 +175,56 @@ namespace DeviceBoxManagement
         {
             PersonManagement personManagement = new PersonManagement();
             SendRequest(personManagement.InitForDeletePhotoByGUID(tb_GUID.Text.Trim(), tb_PhotoId.Text.Trim()), personManagement.URL, personManagement.PostData);
+        }
+
+        /// <summary>
+        /// 区域ID不是数字时为-1，由Init的检查提示
+        /// </summary>
+        private int GetAreaId(TextBox textBox)
+        {
+            int areaId;
+            return int.TryParse(textBox.Text.Trim(), out areaId) ? areaId : -1;
+        }
+
+        private void btn_GetAreaList_Click(object sender, EventArgs e)
+        {
+            AreaManagement areaManagement = new AreaManagement();
+            SendRequest(areaManagement.IniForGetAreaList(), areaManagement.URL, areaManagement.PostData);
+        }
+
+        private void btn_AddArea_Click(object sender, EventArgs e)
+        {
+            AreaManagement areaManagement = new AreaManagement();
+            SendRequest(areaManagement.IniForAddArea(tb_AreaName.Text.Trim(), tb_AreaComment.Text.Trim()), areaManagement.URL, areaManagement.PostData);
+        }
+
+        private void btn_DeleteArea_Click(object sender, EventArgs e)
+        {
+            AreaManagement areaManagement = new AreaManagement();
+            SendRequest(areaManagement.IniForDeleteArea(GetAreaId(tb_AreaId)), areaManagement.URL, areaManagement.PostData);
+        }
+
+        private void btn_AddAuthority_Click(object sender, EventArgs e)
+        {
+            PermissionManagement permissionManagement = new PermissionManagement();
+            string[] GUIDs = tb_PermGUIDs.Text.Split(',').Select(GUID => GUID.Trim()).ToArray();
+            SendRequest(permissionManagement.IniForAddStaffAuthority(GetAreaId(tb_PermAreaId), GUIDs), permissionManagement.URL, permissionManagement.PostData);
+        }
+
+        private void btn_DeleteAuthority_Click(object sender, EventArgs e)
+        {
+            PermissionManagement permissionManagement = new PermissionManagement();
+            string[] GUIDs = tb_PermGUIDs.Text.Split(',').Select(GUID => GUID.Trim()).ToArray();
+            SendRequest(permissionManagement.IniForDeleteStaffAuthority(GetAreaId(tb_PermAreaId), GUIDs), permissionManagement.URL, permissionManagement.PostData);
+        }
+
+        private void btn_GetAreaStaff_Click(object sender, EventArgs e)
+        {
+            int staffnumber, pageno;
+            int.TryParse(tb_PermStaffNumber.Text.Trim(), out staffnumber);
+            int.TryParse(tb_PermPageNo.Text.Trim(), out pageno);
+            PermissionManagement permissionManagement = new PermissionManagement();
+            SendRequest(permissionManagement.IniForGetStaffListByAreaId(GetAreaId(tb_PermAreaId), staffnumber, pageno), permissionManagement.URL, permissionManagement.PostData);
         }
 
         private void Frm_MainForm_FormClosed(object sender, FormClosedEventArgs e)

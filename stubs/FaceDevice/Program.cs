@@ -79,6 +79,10 @@ namespace FaceDevice
         readonly HttpListener listener = new HttpListener();
         readonly List<JObject> staff = new List<JObject>();
         int lastPhotoId;
+        readonly List<JObject> areas = new List<JObject>();
+        /// <summary>The staffGUIDs linked to each areaid.</summary>
+        readonly Dictionary<int, List<string>> links = new Dictionary<int, List<string>>();
+        int lastAreaId;
 
         public Device(string ip, string serial)
         {
@@ -121,7 +125,7 @@ namespace FaceDevice
             {
                 case "GetDevInfo":
                     return Ok(new JObject(new JProperty("device_sn", Serial), new JProperty("ipaddr", IP),
-                        new JProperty("staffcount", staff.Count), new JProperty("areacount", 0)));
+                        new JProperty("staffcount", staff.Count), new JProperty("areacount", areas.Count)));
                 case "StaffRegister":
                     return StaffRegister(request);
                 case "GetStaffList":
@@ -131,6 +135,22 @@ namespace FaceDevice
                 case "AddStaffPhoto":
                 case "DeleteStaffPhoto":
                     return StaffAnswer(name, request);
+                case "GetAreaList":
+                    return Ok(new JArray(areas));
+                case "AddArea":
+                    if (string.IsNullOrEmpty((string)request["areaname"]))
+                    {
+                        return Fail("areaname must not be empty");
+                    }
+                    areas.Add(new JObject(new JProperty("areaid", ++lastAreaId), new JProperty("areaname", request["areaname"]),
+                        new JProperty("areacomment", request["areacomment"] ?? "")));
+                    links[lastAreaId] = new List<string>();
+                    return Ok(new JObject(new JProperty("areaid", lastAreaId)));
+                case "DeleteArea":
+                case "AddStaffAuthority":
+                case "DeleteStaffAuthority":
+                case "GetStaffListByAreaId":
+                    return AreaAnswer(name, request);
                 default:
                     return Fail("unknown interface " + name);
             }
@@ -166,6 +186,43 @@ namespace FaceDevice
                     staff.Remove(person);
                     return Ok(null);
             }
+        }
+
+        /// <summary>The interfaces that act on one area, named by areaid.</summary>
+        JObject AreaAnswer(string name, JObject request)
+        {
+            int areaid = (int)request["areaid"];
+            JObject area = areas.FirstOrDefault(a => (int)a["areaid"] == areaid);
+            if (area == null)
+            {
+                return Fail("unknown areaid " + areaid);
+            }
+            List<string> linked = links[areaid];
+            switch (name)
+            {
+                case "GetStaffListByAreaId":
+                    return Page(staff.Where(s => linked.Contains((string)s["staffGUID"])), request);
+                case "DeleteArea":
+                    areas.Remove(area);
+                    links.Remove(areaid);
+                    return Ok(null);
+            }
+            // AddStaffAuthority links and DeleteStaffAuthority unlinks each staff, when all are known.
+            List<string> GUIDs = request["staffGUID"].Select(GUID => (string)GUID).ToList();
+            string unknown = GUIDs.FirstOrDefault(GUID => !staff.Any(s => (string)s["staffGUID"] == GUID));
+            if (unknown != null)
+            {
+                return Fail("unknown staffGUID " + unknown);
+            }
+            foreach (string GUID in GUIDs)
+            {
+                linked.Remove(GUID);
+                if (name == "AddStaffAuthority")
+                {
+                    linked.Add(GUID);
+                }
+            }
+            return Ok(null);
         }
 
         JObject StaffRegister(JObject request)
