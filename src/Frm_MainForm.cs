@@ -186,6 +186,14 @@ namespace DeviceBoxManagement
             return int.TryParse(textBox.Text.Trim(), out areaId) ? areaId : -1;
         }
 
+        /// <summary>
+        /// 权限的GUID以逗号分隔
+        /// </summary>
+        private string[] GetGUIDs()
+        {
+            return tb_PermGUIDs.Text.Split(',').Select(GUID => GUID.Trim()).ToArray();
+        }
+
         private void btn_GetAreaList_Click(object sender, EventArgs e)
         {
             AreaManagement areaManagement = new AreaManagement();
@@ -207,15 +215,13 @@ namespace DeviceBoxManagement
         private void btn_AddAuthority_Click(object sender, EventArgs e)
         {
             PermissionManagement permissionManagement = new PermissionManagement();
-            string[] GUIDs = tb_PermGUIDs.Text.Split(',').Select(GUID => GUID.Trim()).ToArray();
-            SendRequest(permissionManagement.IniForAddStaffAuthority(GetAreaId(tb_PermAreaId), GUIDs), permissionManagement.URL, permissionManagement.PostData);
+            SendRequest(permissionManagement.IniForAddStaffAuthority(GetAreaId(tb_PermAreaId), GetGUIDs()), permissionManagement.URL, permissionManagement.PostData);
         }
 
         private void btn_DeleteAuthority_Click(object sender, EventArgs e)
         {
             PermissionManagement permissionManagement = new PermissionManagement();
-            string[] GUIDs = tb_PermGUIDs.Text.Split(',').Select(GUID => GUID.Trim()).ToArray();
-            SendRequest(permissionManagement.IniForDeleteStaffAuthority(GetAreaId(tb_PermAreaId), GUIDs), permissionManagement.URL, permissionManagement.PostData);
+            SendRequest(permissionManagement.IniForDeleteStaffAuthority(GetAreaId(tb_PermAreaId), GetGUIDs()), permissionManagement.URL, permissionManagement.PostData);
         }
 
         private void btn_GetAreaStaff_Click(object sender, EventArgs e)
