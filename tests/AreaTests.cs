@@ -23,12 +23,6 @@ namespace DeviceBoxManagement.Tests
             return (JArray)StandIn.Send(areaManagement.IniForGetAreaList(), areaManagement.URL, areaManagement.PostData)["data"];
         }
 
-        static string AddPerson(string name)
-        {
-            PersonManagement personManagement = new PersonManagement();
-            return (string)StandIn.Send(personManagement.InitForAddPersons(name, "2001"), personManagement.URL, personManagement.PostData)["data"]["staffGUID"];
-        }
-
         [Fact]
         public void AddedAreaIsListed()
         {
@@ -51,7 +45,7 @@ namespace DeviceBoxManagement.Tests
         public void LinkedStaffAreListedByAreaUntilUnlinked()
         {
             int areaid = AddArea("三号门");
-            string first = AddPerson("甲"), second = AddPerson("乙");
+            string first = PersonTests.AddPersons("甲", "2001"), second = PersonTests.AddPersons("乙", "2002");
             PermissionManagement permissionManagement = new PermissionManagement();
             StandIn.Send(permissionManagement.IniForAddStaffAuthority(areaid, new[] { first, second }), permissionManagement.URL, permissionManagement.PostData);
             JObject linked = StandIn.Send(permissionManagement.IniForGetStaffListByAreaId(areaid, 10, 1), permissionManagement.URL, permissionManagement.PostData);

@@ -12,7 +12,7 @@ namespace DeviceBoxManagement.Tests
             StandIn.Choose();
         }
 
-        static string AddPersons(string name, string card)
+        internal static string AddPersons(string name, string card)
         {
             PersonManagement personManagement = new PersonManagement();
             JObject answer = StandIn.Send(personManagement.InitForAddPersons(name, card), personManagement.URL, personManagement.PostData);
