@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace DeviceBoxManagement
 {
@@ -94,7 +95,7 @@ namespace DeviceBoxManagement
         /// <returns></returns>
         public string getPostDataForAddPerson()
         {
-            return "{\"timestamp\":" + timeStamp + ",\"varification\":\"" + varification + "\",\"staffname\":\"" + staffname + "\",\"staffcardnumber\":\"" + staffcardnumber + "\", \"staffcomment\":\"" + staffcomment + "\"}";
+            return "{\"timestamp\":" + timeStamp + ",\"varification\":\"" + varification + "\",\"staffname\":" + JsonConvert.ToString(staffname) + ",\"staffcardnumber\":" + JsonConvert.ToString(staffcardnumber) + ", \"staffcomment\":" + JsonConvert.ToString(staffcomment) + "}";
         }
 
 
@@ -132,7 +133,7 @@ namespace DeviceBoxManagement
         /// <returns></returns>
         public string getPostDataForAddPersons(string _staffName, string _stffCardId)
         {
-            return "{\"timestamp\":" + timeStamp + ",\"varification\":\"" + varification + "\",\"staffname\":\"" + _staffName + "\",\"staffcardnumber\":\"" + _stffCardId + "\"}";
+            return "{\"timestamp\":" + timeStamp + ",\"varification\":\"" + varification + "\",\"staffname\":" + JsonConvert.ToString(_staffName) + ",\"staffcardnumber\":" + JsonConvert.ToString(_stffCardId) + "}";
         }
 
         /// <summary>

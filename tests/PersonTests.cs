@@ -28,20 +28,20 @@ namespace DeviceBoxManagement.Tests
         [Fact]
         public void AddPersonThenFindItByGuid()
         {
-            PersonManagement personManagement = new PersonManagement { staffname = "张三", staffcardnumber = "1001", staffcomment = "访客" };
+            PersonManagement personManagement = new PersonManagement { staffname = "张\"三\"", staffcardnumber = "C\\1001", staffcomment = "访客" };
             JObject answer = StandIn.Send(personManagement.InitForAddPerson(), personManagement.URL, personManagement.PostData);
 
             JObject person = (JObject)GetPerson((string)answer["data"]["staffGUID"])["data"];
-            Assert.Equal("张三", (string)person["staffname"]);
-            Assert.Equal("1001", (string)person["staffcardnumber"]);
+            Assert.Equal("张\"三\"", (string)person["staffname"]);
+            Assert.Equal("C\\1001", (string)person["staffcardnumber"]);
             Assert.Equal("访客", (string)person["staffcomment"]);
         }
 
         [Fact]
         public void AddPersonsSendsTheNameAndCardItIsGiven()
         {
-            JObject person = (JObject)GetPerson(AddPersons("李四", "1002"))["data"];
-            Assert.Equal("李四", (string)person["staffname"]);
+            JObject person = (JObject)GetPerson(AddPersons("李\"四\"", "1002"))["data"];
+            Assert.Equal("李\"四\"", (string)person["staffname"]);
             Assert.Equal("1002", (string)person["staffcardnumber"]);
         }
 
