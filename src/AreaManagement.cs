@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace DeviceBoxManagement
 {
@@ -98,7 +99,7 @@ namespace DeviceBoxManagement
         {
             string Result = Init();
 
-            // Both null and empty area names are reported. A null comment concatenates as empty
+            // Both null and empty area names are reported. A null comment is written as empty
             // text, giving "areacomment":"".
             if (_areaname == null || _areaname == "")
             {
@@ -130,7 +131,7 @@ namespace DeviceBoxManagement
         /// <returns></returns>
         public string getPostDataForAddArea()
         {
-            return "{\"timestamp\":" + timeStamp + ",\"varification\":\"" + varification + "\",\"areaname\":\"" + areaname + "\",\"areacomment\":\"" + areacomment + "\"}";
+            return "{\"timestamp\":" + timeStamp + ",\"varification\":\"" + varification + "\",\"areaname\":" + JsonConvert.ToString(areaname) + ",\"areacomment\":" + JsonConvert.ToString(areacomment) + "}";
         }
 
 
