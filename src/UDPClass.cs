@@ -73,6 +73,7 @@ namespace DeviceBoxManagement
                 // 8085 and sends from 8086. A Port of 65535 makes IPEndPoint throw.
                 IPEndPoint localIpep = new IPEndPoint(IPAddress.Parse(IP), Port + 1);// 本机IP和监听端口号
                 udpcSend = new UdpClient(localIpep);
+                udpcSend.EnableBroadcast = true;
             }
         }
 
