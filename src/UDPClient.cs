@@ -54,6 +54,7 @@ namespace DeviceBoxManagement
             }
             catch (Exception ex)
             {
+                btn_Confirm.Enabled = true;
                 MessageBox.Show(ex.Message + " 错误码:003");
             }
 
