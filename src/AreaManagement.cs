@@ -64,10 +64,8 @@ namespace DeviceBoxManagement
         public string IniForGetAreaList()
         {
             string Result = Init();
-            // These GetPersonByGUID-named methods build the GetAreaList request, which needs only
-            // the signed pair.
-            this.URL = getURlForGetPersonByGUID();
-            this.PostData = getPostDataForGetPersonByGUID();
+            this.URL = getURlForGetAreaList();
+            this.PostData = getPostDataForGetAreaList();
 
             return Result;
         }
@@ -76,7 +74,7 @@ namespace DeviceBoxManagement
         /// 查询人员区域列表路由
         /// </summary>
         /// <returns></returns>
-        public string getURlForGetPersonByGUID()
+        public string getURlForGetAreaList()
         {
             return "http://" + ConstData.currentUfacelinkDevice.IP + ":8090/sdkinterface/GetAreaList";
         }
@@ -85,7 +83,7 @@ namespace DeviceBoxManagement
         /// 查询人员区域列表PostData
         /// </summary>
         /// <returns></returns>
-        public string getPostDataForGetPersonByGUID()
+        public string getPostDataForGetAreaList()
         {
             return "{\"timestamp\":" + timeStamp + ",\"varification\":\"" + varification + "\"}";
         }
