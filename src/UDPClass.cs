@@ -45,7 +45,7 @@ namespace DeviceBoxManagement
         public int Port = 8085;
         public string MsgToSend = "";
         public bool IsUdpcRecvStart = false;
-        int countABC = 0;
+        int endListenCount = 0;
 
         /// <summary>
         /// Guards Record, because adds and clears each run on their own short-lived thread.
@@ -139,7 +139,7 @@ namespace DeviceBoxManagement
         {
             try
             {
-                countABC++;
+                endListenCount++;
                 if (thrRecv != null)
                 {
                     // Closing udpcRecv also makes a pending Receive throw, which ends the receive
