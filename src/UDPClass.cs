@@ -189,7 +189,7 @@ namespace DeviceBoxManagement
                     string message = Encoding.Unicode.GetString(bytRecv, 0, bytRecv.Length);
                     
                     ShowMessage(string.Format("{0}[{1}]", remoteIpep, message));
-                    RecordMsgReice(string.Format("{0}[{1}]", remoteIpep, message));
+                    RecordMsgReceived(string.Format("{0}[{1}]", remoteIpep, message));
                 }
                 catch (Exception ex)
                 {
@@ -201,7 +201,7 @@ namespace DeviceBoxManagement
         }
 
 
-        public void RecordMsgReice(string MsgRev)
+        public void RecordMsgReceived(string MsgRev)
         {
             // While Listening is false, messages are still shown but are not stored in Record.
             if (!Listening)
