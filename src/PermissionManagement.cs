@@ -38,11 +38,7 @@ namespace DeviceBoxManagement
             else
             {
 
-                VarificationAndTimeStamp g_VarificationAndTimeStamp = new VarificationAndTimeStamp();
-
-                timeStamp = 0;
-
-                varification = g_VarificationAndTimeStamp.GetVarification(out timeStamp, ConstData.currentUfacelinkDevice.SN_8).ToLower();
+                varification = new VarificationAndTimeStamp().GetVarification(out timeStamp, ConstData.currentUfacelinkDevice.SN_8).ToLower();
 
 
                 if (timeStamp == 0)
