@@ -71,7 +71,6 @@ namespace DeviceBoxManagement
         {
             lock (VarificationLock)
             {
-                timeStamp = 0;
                 // The code is the MD5 of the decimal timestamp followed by SN8. For example, stamp
                 // 1000 with SN8 "ABCD1234" hashes "1000ABCD1234". The same stamp is returned
                 // through out, so the request can carry exactly the value that was hashed.
@@ -151,11 +150,10 @@ namespace DeviceBoxManagement
         public string MD5Encrypt32(string password)
         {
 
-            string cl = password;
             string pwd = "";
             MD5 md5 = MD5.Create();//实例化一个md5对像
             // 加密后是一个字节类型的数组，这里要注意编码UTF8/Unicode等的选择　
-            byte[] s = md5.ComputeHash(Encoding.UTF8.GetBytes(cl));
+            byte[] s = md5.ComputeHash(Encoding.UTF8.GetBytes(password));
             for (int i = 0; i < s.Length; i++)
             {
                 pwd = pwd + s[i].ToString("x2");// 输出[小写加密结果]

@@ -17,11 +17,10 @@ namespace DeviceBoxManagement
         /// <returns></returns>
         public string MD5Encrypt32(string password)
         {
-            string cl = password;
             string pwd = "";
             MD5 md5 = MD5.Create();//实例化一个md5对像
             // 加密后是一个字节类型的数组，这里要注意编码UTF8/Unicode等的选择　
-            byte[] s = md5.ComputeHash(Encoding.UTF8.GetBytes(cl));
+            byte[] s = md5.ComputeHash(Encoding.UTF8.GetBytes(password));
             for (int i = 0; i < s.Length; i++)
             {
                 pwd = pwd + s[i].ToString("x2");// 输出[小写加密结果]
@@ -48,7 +47,6 @@ namespace DeviceBoxManagement
         /// <returns></returns>
         public string GetVarification(out int timeStamp, string SN8)
         {
-            timeStamp = 0;
             // The out value is the exact stamp that is hashed below. The stamp and the code must
             // be sent together, or the pair will not match.
             timeStamp = GetTimeStamp();
