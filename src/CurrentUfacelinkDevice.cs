@@ -50,13 +50,10 @@ namespace DeviceBoxManagement
        /// <returns></returns>
         public string GetSN8FromSearchDevPak(SearchDevPack searchDevPack)
         {
-            string Result = string.Empty;
-
             // Takes the last 8 characters of device_sn; a 10-character serial yields characters 3
             // to 10. Serials shorter than 8 characters make Substring throw
             // ArgumentOutOfRangeException.
-            Result = searchDevPack.searchdev.device_sn.Substring(searchDevPack.searchdev.device_sn.Length - 8, 8);
-            return Result;
+            return searchDevPack.searchdev.device_sn.Substring(searchDevPack.searchdev.device_sn.Length - 8, 8);
         }
 
 
@@ -68,22 +65,12 @@ namespace DeviceBoxManagement
         /// <returns></returns>
         public string GetResultOfSearchDev(string Url, string PostData)
         {
-            string ResultInfo = string.Empty;
-            FunctionModuleClass functionModuleClass = new FunctionModuleClass();
-
-            ResultInfo = functionModuleClass.HttpPostRaw(Url, PostData);
-
-            return ResultInfo;
+            return new FunctionModuleClass().HttpPostRaw(Url, PostData);
         }
 
         public string GetResultOfSearchDevNew(string Url, string PostData)
         {
-            string ResultInfo = string.Empty;
-            FunctionModuleClass functionModuleClass = new FunctionModuleClass();
-
-            ResultInfo = functionModuleClass.HttpPostRaw(Url, PostData);
-            
-            return ResultInfo;
+            return new FunctionModuleClass().HttpPostRaw(Url, PostData);
         }
 
 
