@@ -110,9 +110,7 @@ namespace DeviceBoxManagement
             {
                 arrayText = arrayText.Substring(0, arrayText.Length - 1);
             }
-            string Result = arrayText + "]";
-
-            return Result;
+            return arrayText + "]";
         }
 
 
