@@ -31,10 +31,9 @@ namespace DeviceBoxManagement
             {
                 LocalHostPoint.Port = int.Parse(tb_LocalPort.Text.Trim());
 
-                Button btn = (Button)sender;
                 // The button is disabled so a second click does not try to bind the same ports
                 // again.
-                btn.Enabled = false;
+                btn_Confirm.Enabled = false;
                 uDPClass = new UDPClass();
                 uDPClass.IP = LocalHostPoint.LocalIp;
                 uDPClass.Port = LocalHostPoint.Port;
